@@ -5,18 +5,18 @@ namespace CYDAVIK.FacadeService.V1.Core;
 
 #pragma warning disable CS1591
 
-public abstract class FacadeProvider<TFacadeType> : IFacadeProvider<TFacadeType>
+public abstract class FacadeProvider<TFacadedType> : IFacadeProvider<TFacadedType>
 {
-  public abstract IFacade Create(TFacadeType facadedTarget);
+  public abstract IFacade Create(TFacadedType facadedTarget);
   public IFacade Create(object facadedTarget)
   {
-    // The cast throws InvalidCastException when the object is not a TFacadeType; null passes
+    // The cast throws InvalidCastException when the object is not a TFacadedType; null passes
     // through for reference types.
-    return Create((TFacadeType)facadedTarget);
+    return Create((TFacadedType)facadedTarget);
   }
 
   /// <summary>
-  /// Defaults to TFacadeType but is settable, and lookup never reads it.
+  /// Defaults to TFacadedType but is settable, and lookup never reads it.
   /// </summary>
-  public Type FacadedType { get; set; } = typeof(TFacadeType);
+  public Type FacadedType { get; set; } = typeof(TFacadedType);
 }
