@@ -8,7 +8,7 @@ service.Register<WordProvider, Word>();
 IFacadeProvider provider = service.GetFacadeProvider<Word>();
 foreach (var arg in args)
 {
-  IFacade facade = provider.Create((object)arg);
+  IFacade facade = provider.Create(arg);
   Console.WriteLine($"{facade.GetType().Name}: {facade.Target}");
 }
 

@@ -38,7 +38,7 @@ public class FacadeTests
   {
     var service = new FacadeService();
     service.Register<StringProvider, Wrapper>();
-    var facade = service.GetFacadeProvider<Wrapper>().Create((object)"word");
+    var facade = service.GetFacadeProvider<Wrapper>().Create("word");
     Assert.IsType<Wrapper>(facade);
     Assert.Equal("word", facade.Target);
     facade.Target = "other";
